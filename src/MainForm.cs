@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -8,12 +10,20 @@ namespace EncodeFiles
     {
         unsafe XRSerialDevice* selectedDevice = null;
 
+        // 扫描到的设备，按设备路径
+        Dictionary<String, IntPtr> devicesFound = new Dictionary<String, IntPtr>();
+        const int MaxDevices = 64;
+
+        CheckBox[] invertBoxes;
+
         // 错误消息指示时间
         long errMsgKeep = 0;
 
         public MainForm()
         {
             InitializeComponent();
+            invertBoxes = new CheckBox[] { cb_invert_chin1, cb_invert_chin2, cb_invert_chin3, cb_invert_chin4,
+                cb_invert_chin5, cb_invert_chin6, cb_invert_chin7, cb_invert_chin8 };
         }
 
         private void btnEncode_Click(object sender, EventArgs e)
@@ -39,6 +49,126 @@ namespace EncodeFiles
             Module1.free(str);
             return filterResult;
         }
+        /// <summary>
+        /// 设备扫描定时器：列出当前连接的设备，新的加入，离开的移除
+        /// </summary>
+        private void timerDeviceScan_Tick(object sender, EventArgs e)
+        {
+            XRSerialDevice** devices = stackalloc XRSerialDevice*[MaxDevices];
+            int count = Module1.xr_device_list(devices, MaxDevices);
+            Dictionary<String, IntPtr> found = new Dictionary<String, IntPtr>();
+            for (int i = 0; i < count; i++)
+            {
+                found[XRStringToString(&devices[i]->path)] = (IntPtr)devices[i];
+            }
+            this.devicesFound = found;
+            if (selectedDevice != null && !found.ContainsValue((IntPtr)selectedDevice))
+            {
+                deviceLost("设备已断开");
+            }
+            for (int i = this.cobDevPath.Items.Count - 1; i >= 0; i--)
+            {
+                if (!found.ContainsKey((String)this.cobDevPath.Items[i]))
+                {
+                    this.cobDevPath.Items.RemoveAt(i);
+                }
+            }
+            foreach (String path in found.Keys)
+            {
+                if (!this.cobDevPath.Items.Contains(path))
+                {
+                    this.cobDevPath.Items.Add(path);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 选择设备即连接
+        /// </summary>
+        private void cobDevPath_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Removing a path from the list raises this event too, under Mono with the removed path still
+            // selected: a path no longer found changes nothing.
+            IntPtr device;
+            if (this.cobDevPath.SelectedItem == null || !devicesFound.TryGetValue((String)this.cobDevPath.SelectedItem, out device))
+            {
+                return;
+            }
+            selectedDevice = (XRSerialDevice*)device;
+            loadDevice();
+        }
+
+        /// <summary>
+        /// 读取设备的状态与设置到界面，并开始实时数值更新
+        /// </summary>
+        private void loadDevice()
+        {
+            try
+            {
+                long inputMode = readValue("input_mode");
+                long outputMode = readValue("output_mode");
+                long invert = readValue("invert");
+                String ch1Max = readValue("ch1_max").ToString();
+                String ch2Max = readValue("ch2_max").ToString();
+                this.labelStatus.Text = "已连接";
+                this.labelBaud.Text = selectedDevice->baudRate.ToString();
+                this.txbModel.Text = XRStringToString(&selectedDevice->model);
+                this.rb_in0.Checked = inputMode == 0;
+                this.rb_in2.Checked = inputMode == 2;
+                this.rb_out0.Checked = outputMode == 0;
+                this.rb_out1.Checked = outputMode == 1;
+                this.rb_out2.Checked = outputMode == 2;
+                for (int i = 0; i < invertBoxes.Length; i++)
+                {
+                    invertBoxes[i].Checked = (invert >> i & 1) != 0;
+                }
+                this.tb_ch1Max.Text = ch1Max;
+                this.tb_ch2Max.Text = ch2Max;
+                this.timerValueUpdate.Enabled = true;
+            }
+            catch (IOException)
+            {
+                deviceLost("读取设备失败，设备已断开");
+            }
+        }
+
+        /// <summary>
+        /// 读取设备的一个数值；设备已不在时抛出 IOException
+        /// </summary>
+        unsafe long readValue(String key)
+        {
+            long value;
+            if (Module1.xr_device_get(selectedDevice, key, &value) != 0)
+            {
+                throw new IOException(key);
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// 设备断开：清除所选设备，停止实时数值更新，并显示原因
+        /// </summary>
+        private void deviceLost(String msg)
+        {
+            this.selectedDevice = null;
+            this.labelStatus.Text = "未连接";
+            this.labelBaud.Text = "未连接";
+            this.timerValueUpdate.Enabled = false;
+            setErrorMessage(msg);
+        }
+
+        private void timerValueUpdate_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void btnUpdateIM_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnReset_Click(object sender, EventArgs e)
+        {
+        }
+
         /// <summary>
         /// 进程检测定时器
         /// </summary>

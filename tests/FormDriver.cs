@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using EncodeFiles;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace EncodeFiles.Tests
+{
+    /// <summary>
+    /// A MainForm on device files in a folder of its own (XR_DEVICE_DIR), with the form's timers
+    /// and buttons fired as the program fires them.
+    /// </summary>
+    public class FormDriver : IDisposable
+    {
+        public readonly string DeviceDir = Path.Combine(Path.GetTempPath(), "xr-" + Guid.NewGuid().ToString("N"));
+        public readonly MainForm Form;
+
+        public FormDriver()
+        {
+            Directory.CreateDirectory(DeviceDir);
+            Environment.SetEnvironmentVariable("XR_DEVICE_DIR", DeviceDir);
+            Form = new MainForm();
+        }
+
+        public void WriteDevice(string path, string lines)
+        {
+            File.WriteAllText(Path.Combine(DeviceDir, path), lines.Replace(' ', '\n') + "\n");
+        }
+
+        public string ReadDevice(string path)
+        {
+            return File.ReadAllText(Path.Combine(DeviceDir, path));
+        }
+
+        public T Get<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true)[0];
+        }
+
+        public string Text(string name)
+        {
+            return Get<Control>(name).Text;
+        }
+
+        /// <summary>Raises Tick of the named timer, as the timer does when its interval runs out.</summary>
+        public void Tick(string timer)
+        {
+            object component = typeof(MainForm).GetField(timer, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+            Raise(component, "OnTick");
+        }
+
+        public void Click(string button)
+        {
+            Raise(Get<Button>(button), "OnClick");
+        }
+
+        public bool TimerEnabled(string timer)
+        {
+            return ((Timer)typeof(MainForm).GetField(timer, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)).Enabled;
+        }
+
+        /// <summary>Scans, then chooses the device at path in 设备路径.</summary>
+        public void Connect(string path)
+        {
+            Tick("timerDeviceScan");
+            Get<ComboBox>("cobDevPath").SelectedItem = path;
+        }
+
+        static void Raise(object component, string method)
+        {
+            component.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(component, new object[] { EventArgs.Empty });
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            Directory.Delete(DeviceDir, true);
+        }
+    }
+}
