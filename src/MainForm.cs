@@ -16,6 +16,9 @@ namespace EncodeFiles
 
         CheckBox[] invertBoxes;
 
+        // 实时数值：标签、其设计时的标题、设备数值名、单位
+        List<Tuple<Label, String, String, String>> liveValues = new List<Tuple<Label, String, String, String>>();
+
         // 错误消息指示时间
         long errMsgKeep = 0;
 
@@ -24,6 +27,24 @@ namespace EncodeFiles
             InitializeComponent();
             invertBoxes = new CheckBox[] { cb_invert_chin1, cb_invert_chin2, cb_invert_chin3, cb_invert_chin4,
                 cb_invert_chin5, cb_invert_chin6, cb_invert_chin7, cb_invert_chin8 };
+            Label[] inputs = { l_ch1in, l_ch2in, l_ch3in, l_ch4in, l_ch5in, l_ch6in, l_ch7in, l_ch8in };
+            Label[] outputs = { l_ch1out, l_ch2out, l_ch3out, l_ch4out, l_ch5out, l_ch6out, l_ch7out, l_ch8out };
+            for (int i = 0; i < 8; i++)
+            {
+                addLiveValue(inputs[i], "in" + (i + 1), "");
+                addLiveValue(outputs[i], "out" + (i + 1), "");
+            }
+            addLiveValue(l_gear, "gear", "");
+            addLiveValue(l_batvol, "battery_voltage", "mV");
+            addLiveValue(l_elec, "remaining_charge", "%");
+            addLiveValue(l_tempe, "temp_e", "℃");
+            addLiveValue(l_tempc, "temp_c", "℃");
+            addLiveValue(l_tempb, "temp_b", "℃");
+        }
+
+        void addLiveValue(Label label, String key, String unit)
+        {
+            liveValues.Add(Tuple.Create(label, label.Text, key, unit));
         }
 
         private void btnEncode_Click(object sender, EventArgs e)
@@ -157,8 +178,26 @@ namespace EncodeFiles
             setErrorMessage(msg);
         }
 
+        /// <summary>
+        /// 实时数值定时器：每个标签在其标题后显示设备的当前数值
+        /// </summary>
         private void timerValueUpdate_Tick(object sender, EventArgs e)
         {
+            if (selectedDevice == null)
+            {
+                return;
+            }
+            try
+            {
+                foreach (Tuple<Label, String, String, String> value in liveValues)
+                {
+                    value.Item1.Text = value.Item2 + " " + readValue(value.Item3) + value.Item4;
+                }
+            }
+            catch (IOException)
+            {
+                deviceLost("读取设备数值失败，设备已断开");
+            }
         }
 
         private void btnUpdateIM_Click(object sender, EventArgs e)
