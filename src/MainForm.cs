@@ -200,12 +200,70 @@ namespace EncodeFiles
             }
         }
 
+        /// <summary>
+        /// 保存：把界面上的输入模式、输出模式、翻转与通道最大值写入设备
+        /// </summary>
         private void btnUpdateIM_Click(object sender, EventArgs e)
         {
+            if (selectedDevice == null)
+            {
+                setErrorMessage("请先选择设备");
+                return;
+            }
+            if (this.tb_ch1Max.Text == "" || this.tb_ch2Max.Text == "")
+            {
+                setErrorMessage("通道最大值不能为空");
+                return;
+            }
+            long invert = 0;
+            for (int i = 0; i < invertBoxes.Length; i++)
+            {
+                if (invertBoxes[i].Checked)
+                {
+                    invert |= 1L << i;
+                }
+            }
+            try
+            {
+                writeValue("input_mode", this.rb_in2.Checked ? 2 : 0);
+                writeValue("output_mode", this.rb_out2.Checked ? 2 : this.rb_out1.Checked ? 1 : 0);
+                writeValue("invert", invert);
+                writeValue("ch1_max", long.Parse(this.tb_ch1Max.Text));
+                writeValue("ch2_max", long.Parse(this.tb_ch2Max.Text));
+            }
+            catch (IOException)
+            {
+                deviceLost("写入设备失败，设备已断开");
+            }
         }
 
+        /// <summary>
+        /// 写入设备的一个数值；设备已不在时抛出 IOException
+        /// </summary>
+        unsafe void writeValue(String key, long value)
+        {
+            if (Module1.xr_device_set(selectedDevice, key, value) != 0)
+            {
+                throw new IOException(key);
+            }
+        }
+
+        /// <summary>
+        /// 重置：设备的设置恢复出厂值，并显示出来
+        /// </summary>
         private void btnReset_Click(object sender, EventArgs e)
         {
+            if (selectedDevice == null)
+            {
+                setErrorMessage("请先选择设备");
+                return;
+            }
+            if (Module1.xr_device_reset(selectedDevice) != 0)
+            {
+                deviceLost("重置设备失败，设备已断开");
+                return;
+            }
+            loadDevice();
         }
 
         /// <summary>

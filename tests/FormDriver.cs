@@ -16,12 +16,19 @@ namespace EncodeFiles.Tests
     public class FormDriver : IDisposable
     {
         public readonly string DeviceDir = Path.Combine(Path.GetTempPath(), "xr-" + Guid.NewGuid().ToString("N"));
-        public readonly MainForm Form;
+        public MainForm Form;
 
         public FormDriver()
         {
             Directory.CreateDirectory(DeviceDir);
             Environment.SetEnvironmentVariable("XR_DEVICE_DIR", DeviceDir);
+            Form = new MainForm();
+        }
+
+        /// <summary>Closes the form and opens a new one, as a restart of the program.</summary>
+        public void Restart()
+        {
+            Form.Dispose();
             Form = new MainForm();
         }
 
@@ -67,6 +74,12 @@ namespace EncodeFiles.Tests
         {
             Tick("timerDeviceScan");
             Get<ComboBox>("cobDevPath").SelectedItem = path;
+        }
+
+        /// <summary>Calls a private method of the form.</summary>
+        public void Call(string method, params object[] args)
+        {
+            typeof(MainForm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, args);
         }
 
         static void Raise(object component, string method)
