@@ -55,8 +55,7 @@ namespace EncodeFiles.Tests
         /// <summary>Raises Tick of the named timer, as the timer does when its interval runs out.</summary>
         public void Tick(string timer)
         {
-            object component = typeof(MainForm).GetField(timer, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
-            Raise(component, "OnTick");
+            Raise(Timer(timer), "OnTick");
         }
 
         public void Click(string button)
@@ -66,7 +65,12 @@ namespace EncodeFiles.Tests
 
         public bool TimerEnabled(string timer)
         {
-            return ((Timer)typeof(MainForm).GetField(timer, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)).Enabled;
+            return Timer(timer).Enabled;
+        }
+
+        Timer Timer(string name)
+        {
+            return (Timer)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
         }
 
         /// <summary>Scans, then chooses the device at path in 设备路径.</summary>
