@@ -64,7 +64,7 @@ static long read_file(const char *file, char *buf)
 static const char *find_value(const char *text, const char *key)
 {
     size_t len = strlen(key);
-    for (const char *line = text; line && *line; line = strchr(line, '\n') ? strchr(line, '\n') + 1 : NULL)
+    for (const char *line = text; line && *line; line = strchr(line, '\n'), line = line ? line + 1 : NULL)
         if (strncmp(line, key, len) == 0 && line[len] == '=')
             return line + len + 1;
     return NULL;
