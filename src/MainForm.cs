@@ -65,10 +65,10 @@ namespace EncodeFiles
         {
             SByte* str = (SByte*)Module1.calloc(1, (ulong)(xrstr->size64 + 4096));
             Module1.xr_value_get(33620224L, xrstr->pointer64, str, xrstr->size64 + 4096);
-            string filterResult = Marshal.PtrToStringAnsi((IntPtr)str);
+            string text = Marshal.PtrToStringAnsi((IntPtr)str);
             // The native buffer is released only after PtrToStringAnsi has made its managed copy.
             Module1.free(str);
-            return filterResult;
+            return text;
         }
         /// <summary>
         /// 设备扫描定时器：列出当前连接的设备，新的加入，离开的移除
