@@ -332,7 +332,7 @@ namespace EncodeFiles
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Non-numeric, empty or out-of-int input throws and clears the box. An empty box
                 // throws again and is cleared again, which ends the loop.
@@ -352,7 +352,7 @@ namespace EncodeFiles
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 tb_ch1Max.Text = "";
             }
